@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace Phantogram {
+    public partial class App : Application {
+    }
+}
